@@ -16,11 +16,11 @@ public static class Program
         Fill("messageText", messageText);
         Fill("Menu", menu);
         Fill("Credits", credits);
-        Application.quit = false;
+        Application.quit = AudioListener.pause = false;
         Call("Start", NonPublic);
         for (;;)
         {
-            Console.WriteLine($"{guessText.text}\n{messageText.text}\nMenu: {menu.activeInHierarchy}, Credits: {credits.activeInHierarchy}\n----");
+            Console.WriteLine($"{guessText.text}\n{messageText.text}\nMenu: {menu.activeInHierarchy}, Credits: {credits.activeInHierarchy}, Music paused: {AudioListener.pause}\n----");
             string line;
             if (Application.quit || (line = Console.ReadLine()) == null)
             {

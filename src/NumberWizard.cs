@@ -116,7 +116,7 @@ public void ToggleCredits(){
 }
 
 public void ToggleMusic(){
-
+    AudioListener.pause = !AudioListener.pause;
 }
 
 public void ExitGame(){

@@ -38,6 +38,11 @@ public static class Application
     public static bool quit;
     public static void Quit() { quit = true; }
 }
+
+public static class AudioListener
+{
+    public static bool pause;
+}
 }
 
 namespace UnityEngine.UI

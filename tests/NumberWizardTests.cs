@@ -20,6 +20,8 @@ public class NumberWizardTests
     [InlineData("ToggleCredits\nToggleMenu", "Menu: False, Credits: True")]
     [InlineData("ToggleCredits\nToggleMenu\nToggleMenu", "Menu: True, Credits: False")]
     [InlineData("ExitGame\nToggleMenu", "Menu: True")]
+    [InlineData("ToggleMusic", "Music paused: True")]
+    [InlineData("ToggleMusic\nToggleMusic", "Music paused: False")]
     public void LastScreenShows(string lines, string text)
     {
         Assert.Contains(text, Play(lines)[^1]);
